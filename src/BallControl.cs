@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class BallControl:MonoBehaviour
+{
+	public BallControl()
+	{
+		rotationSpeed=100;
+	}
+
+	public virtual void Update()
+	{
+	float r;
+	// Input runs from -1 to 1; scaling by frame time keeps torque frame-rate independent.
+	r=Input.GetAxis ("Horizontal")*rotationSpeed;
+	r*=Time.deltaTime;
+	GetComponent<Rigidbody>().AddRelativeTorque(Vector3.back*r);
+	}
+	}
