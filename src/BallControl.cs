@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class BallControl:MonoBehaviour
 {
+	public float rotationSpeed;
 	public BallControl()
 	{
 		rotationSpeed=100;
