@@ -37,6 +37,6 @@ public class ScriptTests
 		Assert.Equal(new Vector3(0, 0, -10), Turn(new Rotate()));
 		Assert.Equal(new Vector3(-30, 0, 0), Turn(new RotateX()));
 		Assert.Equal(new Vector3(0, 500, 0), Turn(new RotateY()));
-		Assert.Equal(new Vector3(0, 15, 0), Turn(new RotateZ()));
+		Assert.Equal(new Vector3(0, 0, 15), Turn(new RotateZ()));
 	}
 }
