@@ -11,10 +11,10 @@ public partial class BallControl:MonoBehaviour
 
 	public virtual void Update()
 	{
-	float r;
+	float torque;
 	// Input runs from -1 to 1; scaling by frame time keeps torque frame-rate independent.
-	r=Input.GetAxis ("Horizontal")*rotationSpeed;
-	r*=Time.deltaTime;
-	GetComponent<Rigidbody>().AddRelativeTorque(Vector3.back*r);
+	torque=Input.GetAxis ("Horizontal")*rotationSpeed;
+	torque*=Time.deltaTime;
+	GetComponent<Rigidbody>().AddRelativeTorque(Vector3.back*torque);
 	}
 	}
