@@ -13,10 +13,9 @@ public class MouseAimSnap : MonoBehaviour{
 		// When the ray hits nothing, the rotation stays as it was.
 		if (Physics.Raycast(ray, out hit)){
 		Debug.DrawLine(transform.position, hit.point);	
-			Vector3 point = hit.point;
 			 
 			// Use the point's X-Z 
-			Vector3 direction = point - transform.position;
+			Vector3 direction = hit.point - transform.position;
 
 			// Only X and Z matter here; this turns a math angle into a heading clockwise from +Z,
 			// so direction (1,0,0) gives 90.
